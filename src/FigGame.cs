@@ -1,0 +1,9 @@
+public class FigGame : MonoSingleton<FigGame>
+{
+	public static bool paused;
+
+	public void UnpauseGame()
+	{
+		paused = false;
+	}
+}

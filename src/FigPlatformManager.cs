@@ -1,0 +1,4 @@
+public class FigPlatformManager : MonoSingleton<FigPlatformManager>
+{
+	public bool isTV;
+}

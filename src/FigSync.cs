@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class FigSync : MonoSingleton<FigSync>
+{
+	public void Save()
+	{
+		PlayerPrefs.Save();
+	}
+}
