@@ -35,9 +35,7 @@ public class SMW_SkinManager : MonoSingleton<SMW_SkinManager>
 
 	void Start()
 	{
-		var inName = "Classic";
-		inName = "Classic";
-		SetActiveSkinWithName(inName);
+		SetActiveSkinWithName("Classic");
 	}
 	
 	public void SetActiveSkinWithName( string inName )
